@@ -1,0 +1,61 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+using static Testovi.Pomoc;
+
+namespace Testovi
+{
+    public class GrupaBTest
+    {
+        static Grupa_B.Form1 Ucitana(params string[] brzine)
+        {
+            Podaci("podaciB.txt", System.Array.ConvertAll(brzine, b => "45.81;15.97;0;" + b));
+            var forma = new Grupa_B.Form1();
+            forma.Show();
+            Assert.Equal("Podaci su učitani!", Poruka(() => Izbornik(forma, "Učitaj")));
+            return forma;
+        }
+
+        // Starts the replay at the row, stops it once that row is shown and returns the circle's colour.
+        static int Prikazi(Grupa_B.Form1 forma, int pozicija)
+        {
+            Upisi(forma, "txtIntervalSim", "20");
+            Upisi(forma, "txtUnosPozicije", pozicija.ToString());
+            Label labPozicija = Kontrola<Label>(forma, "labTxtPozicija");
+            labPozicija.Text = "-";
+            // Any repaint moves the replay on a row, so the window is let finish painting first.
+            Cekaj(() => false, 0.1);
+            Klikni(forma, "btnZapocni");
+            Cekaj(() => labPozicija.Text != "-");
+            Klikni(forma, "btnZavrsi");
+            Assert.Equal(pozicija.ToString(), labPozicija.Text);
+            PictureBox slika = Kontrola<PictureBox>(forma, "slika");
+            return Slika(slika).GetPixel(slika.Width / 2, slika.Height / 2).ToArgb();
+        }
+
+        [Fact]
+        public void SimulacijaPrikazujePozicijuBrzinuIBoju()
+        {
+            using (var forma = Ucitana("0", "10", "30.5", "60"))
+            {
+                Assert.Equal(Color.Yellow.ToArgb(), Prikazi(forma, 2));
+                Assert.Equal("30.5 km/h", Kontrola<Label>(forma, "labTxtBrzina").Text);
+                Cekaj(() => false, 0.3);
+                Assert.Equal("2", Kontrola<Label>(forma, "labTxtPozicija").Text);
+            }
+        }
+
+        [Fact]
+        public void GraniceBojaPripadajuVisemRazredu()
+        {
+            using (var forma = Ucitana("4.9", "5", "25", "55", "80"))
+            {
+                Assert.Equal(Color.Red.ToArgb(), Prikazi(forma, 0));
+                Assert.Equal(Color.Orange.ToArgb(), Prikazi(forma, 1));
+                Assert.Equal(Color.Yellow.ToArgb(), Prikazi(forma, 2));
+                Assert.Equal(Color.Green.ToArgb(), Prikazi(forma, 3));
+                Assert.Equal(Color.Blue.ToArgb(), Prikazi(forma, 4));
+            }
+        }
+    }
+}
