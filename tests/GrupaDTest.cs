@@ -8,7 +8,7 @@ namespace Testovi
     {
         static Grupa_D.Form1 Ucitana()
         {
-            Podaci("podaciD.txt", "10", "0", "0", "20", "0", "30");
+            Podaci("podaciD.txt", "10", "0", "20", "30", "0", "0");
             var forma = new Grupa_D.Form1();
             forma.Show();
             Assert.Equal("Podaci su učitani!", Poruka(() => Izbornik(forma, "Učitaj")));
@@ -21,9 +21,9 @@ namespace Testovi
             using (var forma = Ucitana())
             {
                 Izbornik(forma, "Izračun broja stanja");
-                // The slots after the data stay 0, so the last stop is left open to the array's end.
-                Assert.Equal("Ispis stajanja:\n1:1-2\n2:4-4\n3:6-19863\n", Kontrola<RichTextBox>(forma, "richTextBrojStajanja").Text);
-                Assert.Equal("3", Kontrola<Label>(forma, "txtBrojStajanja").Text);
+                // A stop still open at the end closes at the last reading.
+                Assert.Equal("Ispis stajanja:\n1:1-1\n2:4-5\n", Kontrola<RichTextBox>(forma, "richTextBrojStajanja").Text);
+                Assert.Equal("2", Kontrola<Label>(forma, "txtBrojStajanja").Text);
             }
         }
 
@@ -46,7 +46,7 @@ namespace Testovi
                 Upisi(forma, "txtPocetniIndeks", "2");
                 Upisi(forma, "txtZavrsniIndeks", "4");
                 Izbornik(forma, "Dohvat podataka");
-                Assert.Equal("0\n20\n0\n", Kontrola<RichTextBox>(forma, "richTextBrzine").Text);
+                Assert.Equal("20\n30\n0\n", Kontrola<RichTextBox>(forma, "richTextBrzine").Text);
             }
         }
     }

@@ -7,10 +7,10 @@ namespace Grupa_D
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Slots past the last loaded line stay 0, and every loop scans the whole array, so those
-        /// slots read as a standing vehicle.
+        /// Slots past the last loaded line stay 0; brojPodataka counts the lines read.
         /// </summary>
         private int[] podaci= new int[19864];
+        private int brojPodataka = 0;
         public Form1()
         {
             InitializeComponent();
@@ -29,6 +29,7 @@ namespace Grupa_D
                     // below; values read before that point stay in the array.
                     podaci[iterator] = Convert.ToInt32(sr.ReadLine());
                     iterator++;
+                    brojPodataka = iterator;
                 }
                 sr.Close();
 
@@ -45,7 +46,7 @@ namespace Grupa_D
             bool zaustavljeno = false; //mora biti false jer ne pocinjemo od tocke stajanja nego od kretanja
             //dodat cu ovaj string u tekstualni okvir
             string ispis = "Ispis stajanja:\n";
-            for(int i = 0; i < podaci.Length; i++)
+            for(int i = 0; i < brojPodataka; i++)
             {
                 //provjera jesmo li stali:
                 if(podaci[i] == 0){
@@ -73,7 +74,7 @@ namespace Grupa_D
             if (zaustavljeno)
             {
                 //onda se zadnje stajanje zatvara ovdje jer ga petlja nije zatvorila
-                ispis += "-" + (podaci.Length -1).ToString() + "\n";
+                ispis += "-" + (brojPodataka -1).ToString() + "\n";
             }
             richTextBrojStajanja.Text = ispis;
             txtBrojStajanja.Text = Convert.ToString(brojac_stanja);
