@@ -29,6 +29,12 @@ namespace Testovi
                 Assert.Equal("60 km/h", brzina.Text);
                 Cekaj(() => false, 1.5);
                 Assert.Equal("8:10:20", vrijeme.Text);
+                // After the last reading the replay stays on it.
+                Klikni(forma, "btnZapocni");
+                Cekaj(() => vrijeme.Text == "9:0:0");
+                Cekaj(() => false, 1.5);
+                Assert.Equal("9:0:0", vrijeme.Text);
+                Assert.Equal("70 km/h", brzina.Text);
             }
         }
 
@@ -42,6 +48,12 @@ namespace Testovi
                 Klikni(forma, "btnObradi");
                 Assert.Equal("55", Kontrola<TextBox>(forma, "txtProsjek").Text);
                 Assert.Equal("2", Kontrola<TextBox>(forma, "txtBrojPodataka").Text);
+                // From hour 0 only the rows read count.
+                Upisi(forma, "txtPocetni", "0");
+                Upisi(forma, "txtKrajnji", "24");
+                Klikni(forma, "btnObradi");
+                Assert.Equal("60", Kontrola<TextBox>(forma, "txtProsjek").Text);
+                Assert.Equal("3", Kontrola<TextBox>(forma, "txtBrojPodataka").Text);
             }
         }
     }

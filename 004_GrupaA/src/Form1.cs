@@ -7,10 +7,11 @@ namespace Grupa_A
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Rows are [speed, hour, minute, second]. The file must have at most 10991 lines; unused
-        /// rows stay zero and count as hour 0 readings.
+        /// Rows are [speed, hour, minute, second]. The file must have at most 10991 lines;
+        /// brojRedaka counts the rows read.
         /// </summary>
         int[,] podaci = new int[10991, 4];
+        int brojRedaka = 0;
         int indeksRetkaZaPrikaz = 0;
         public Form1()
         {
@@ -35,6 +36,7 @@ namespace Grupa_A
                     podaci[red, 3] = Convert.ToInt32(values[3]); //sekunda
 
                     red++;
+                    brojRedaka = red;
                 }
                 reader.Close();
 
@@ -59,6 +61,8 @@ namespace Grupa_A
 
         private void timer1_Tick(object sender, EventArgs e)
         {
+            // The replay ends on the last row read; the labels keep it.
+            if (indeksRetkaZaPrikaz >= brojRedaka) return;
             var sat = Convert.ToString(podaci[indeksRetkaZaPrikaz, 1]);
             var minuta = Convert.ToString(podaci[indeksRetkaZaPrikaz, 2]);
             var sekunda = Convert.ToString(podaci[indeksRetkaZaPrikaz, 3]);
@@ -68,7 +72,6 @@ namespace Grupa_A
             labVrijeme.Text = sat + ":" + minuta + ":" + sekunda;
             labBrzina.Text = brzina + " km/h";
 
-            // The index is never reset or bounded, so ticking past the last row throws.
             indeksRetkaZaPrikaz++;
         }
         private double[] izracunajProsjek(int p, int k)
@@ -76,10 +79,10 @@ namespace Grupa_A
             int tempSuma = 0;
             int brojCount = 0;
             
-            for (int i = 0; i < podaci.GetLength(0); i++)
+            for (int i = 0; i < brojRedaka; i++)
             {
                 // Half-open range: start hour included, end hour excluded, so 7 and 9 take hours 7
-                // and 8. Zero rows match whenever the start hour is 0.
+                // and 8.
                 if (podaci[i, 1] >= p && podaci[i, 1] < k)
                 {
                     tempSuma = tempSuma + podaci[i, 0]; //brzina
