@@ -23,8 +23,6 @@ namespace Testovi
             Upisi(forma, "txtUnosPozicije", pozicija.ToString());
             Label labPozicija = Kontrola<Label>(forma, "labTxtPozicija");
             labPozicija.Text = "-";
-            // Any repaint moves the replay on a row, so the window is let finish painting first.
-            Cekaj(() => false, 0.1);
             Klikni(forma, "btnZapocni");
             Cekaj(() => labPozicija.Text != "-");
             Klikni(forma, "btnZavrsi");
@@ -42,6 +40,29 @@ namespace Testovi
                 Assert.Equal("30.5 km/h", Kontrola<Label>(forma, "labTxtBrzina").Text);
                 Cekaj(() => false, 0.3);
                 Assert.Equal("2", Kontrola<Label>(forma, "labTxtPozicija").Text);
+            }
+        }
+
+        [Fact]
+        public void SimulacijaIdeRedakPoTikuIStajeNaZadnjemRetku()
+        {
+            using (var forma = Ucitana("0", "10", "30.5", "60"))
+            {
+                Label pozicija = Kontrola<Label>(forma, "labTxtPozicija");
+                PictureBox slika = Kontrola<PictureBox>(forma, "slika");
+                Upisi(forma, "txtIntervalSim", "300");
+                Upisi(forma, "txtUnosPozicije", "1");
+                Klikni(forma, "btnZapocni");
+                Cekaj(() => pozicija.Text == "1");
+                // Repaints between ticks skip no row.
+                slika.Refresh();
+                slika.Refresh();
+                Cekaj(() => pozicija.Text != "1");
+                Assert.Equal("2", pozicija.Text);
+                Cekaj(() => false, 1.5);
+                Assert.Equal("3", pozicija.Text);
+                Assert.Equal("60 km/h", Kontrola<Label>(forma, "labTxtBrzina").Text);
+                Assert.Equal(Color.Green.ToArgb(), Slika(slika).GetPixel(slika.Width / 2, slika.Height / 2).ToArgb());
             }
         }
 

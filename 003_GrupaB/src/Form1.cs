@@ -9,6 +9,7 @@ namespace Grupa_B
     {
         private double[,] podaci = new double[1800,4];
         private int pozicija = -1;
+        private int brojRedaka = 0;
         private double trenutnaBrzina = -1;
 
 
@@ -36,6 +37,7 @@ namespace Grupa_B
                     podaci[brojac, 2] = Convert.ToDouble(parsiraniPodaci[2]);
                     podaci[brojac, 3] = Convert.ToDouble(parsiraniPodaci[3]);
                     brojac += 1;
+                    brojRedaka = brojac;
                 }
 
                 sr.Close();
@@ -64,15 +66,16 @@ namespace Grupa_B
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // Reading stops once the position reaches the array length of 1800; the timer keeps
-            // running but the labels and circle stay on the last shown record.
-            if (pozicija >= 0 && pozicija < podaci.GetLength(0))
+            // Reading stops after the last row read; the timer keeps running but the labels and
+            // circle stay on the last shown record.
+            if (pozicija >= 0 && pozicija < brojRedaka)
             {
                 // Column 3 holds the speed in km/h; columns 0 to 2 are loaded but never read here.
                 trenutnaBrzina = podaci[pozicija, 3];
                 labTxtPozicija.Text = Convert.ToString(pozicija);
                 labTxtBrzina.Text = Convert.ToString(trenutnaBrzina) + " km/h";
                 slika.Refresh();
+                pozicija += 1;
             }
         }
 
@@ -109,10 +112,6 @@ namespace Grupa_B
             {
                 e.Graphics.FillEllipse(Brushes.Black, x, y, size, size);
             }
-            // Advancing the position here ties replay speed to repaints, not ticks alone: each
-            // Refresh from the tick moves one record, and any other repaint (resize, uncovering
-            // the window) also skips a record.
-            pozicija += 1;
             
         }
     }
