@@ -54,6 +54,9 @@ namespace Testovi
                 Klikni(forma, "btnObradi");
                 Assert.Equal("60", Kontrola<TextBox>(forma, "txtProsjek").Text);
                 Assert.Equal("3", Kontrola<TextBox>(forma, "txtBrojPodataka").Text);
+                // An hour that is not a number is reported.
+                Upisi(forma, "txtPocetni", "");
+                Assert.StartsWith("Greška: ", Poruka(() => Klikni(forma, "btnObradi")));
             }
         }
     }

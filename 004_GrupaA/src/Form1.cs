@@ -20,9 +20,10 @@ namespace Grupa_A
 
         private void btnUcitaj_Click(object sender, EventArgs e)
         {
+            StreamReader reader = null;
             try
             {
-                var reader = new StreamReader("podaciA.txt");
+                reader = new StreamReader("podaciA.txt");
                 int red = 0;
                 while (!reader.EndOfStream)
                 {
@@ -45,6 +46,10 @@ namespace Grupa_A
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message);
+            }
+            finally
+            {
+                reader?.Close();
             }
 
         }
@@ -102,13 +107,20 @@ namespace Grupa_A
 
         private void btnObradi_Click(object sender, EventArgs e)
         {
-            var pocetniSat = Convert.ToInt32(txtPocetni.Text);
-            var krajnjiSat = Convert.ToInt32(txtKrajnji.Text);
+            try
+            {
+                var pocetniSat = Convert.ToInt32(txtPocetni.Text);
+                var krajnjiSat = Convert.ToInt32(txtKrajnji.Text);
 
-            var prosjekCount = izracunajProsjek(pocetniSat, krajnjiSat);
+                var prosjekCount = izracunajProsjek(pocetniSat, krajnjiSat);
 
-            txtProsjek.Text = Convert.ToString(prosjekCount[0]);
-            txtBrojPodataka.Text = Convert.ToString(prosjekCount[1]);
+                txtProsjek.Text = Convert.ToString(prosjekCount[0]);
+                txtBrojPodataka.Text = Convert.ToString(prosjekCount[1]);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Greška: " + ex.Message);
+            }
         }
     }
 }
