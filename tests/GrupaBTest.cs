@@ -40,6 +40,12 @@ namespace Testovi
                 Assert.Equal("30.5 km/h", Kontrola<Label>(forma, "labTxtBrzina").Text);
                 Cekaj(() => false, 0.3);
                 Assert.Equal("2", Kontrola<Label>(forma, "labTxtPozicija").Text);
+                // An interval that is not a whole number of milliseconds above 0 is reported.
+                foreach (string interval in new[] { "", "0" })
+                {
+                    Upisi(forma, "txtIntervalSim", interval);
+                    Assert.StartsWith("Greška: ", Poruka(() => Klikni(forma, "btnZapocni")));
+                }
             }
         }
 

@@ -20,9 +20,10 @@ namespace Grupa_B
 
         private void ucitajToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            StreamReader sr = null;
             try
             {
-                StreamReader sr = new StreamReader("podaciB.txt");
+                sr = new StreamReader("podaciB.txt");
 
                 int brojac = 0;
 
@@ -47,16 +48,27 @@ namespace Grupa_B
             {
                 MessageBox.Show("Greška: " + ex.Message);
             }
+            finally
+            {
+                sr?.Close();
+            }
         }
 
 
         private void btnZapocni_Click(object sender, EventArgs e)
         {
-            // Non-numeric text throws here and is not caught.
-            int interval = Convert.ToInt32(txtIntervalSim.Text);
-            pozicija = Convert.ToInt32(txtUnosPozicije.Text);
-            timer1.Interval = interval;
-            timer1.Enabled = true;
+            try
+            {
+                // Non-numeric text, or an interval below 1 ms, is reported and starts nothing.
+                int interval = Convert.ToInt32(txtIntervalSim.Text);
+                pozicija = Convert.ToInt32(txtUnosPozicije.Text);
+                timer1.Interval = interval;
+                timer1.Enabled = true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Greška: " + ex.Message);
+            }
         }
 
         private void btnZavrsi_Click(object sender, EventArgs e)
