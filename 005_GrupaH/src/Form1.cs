@@ -15,9 +15,10 @@ namespace Grupa_H
         public Form1()
         {
             InitializeComponent();
+            StreamReader reader = null;
             try
             {
-                StreamReader reader = new StreamReader("podaciH.txt");
+                reader = new StreamReader("podaciH.txt");
                 int i = 0;
                 while (!reader.EndOfStream)
                 {
@@ -39,6 +40,10 @@ namespace Grupa_H
             {
                 MessageBox.Show("Greška: " + e.Message);
             }
+            finally
+            {
+                reader?.Close();
+            }
         }
         private static bool iznadOgranicenja(double v, double vogr)
         {
@@ -49,33 +54,48 @@ namespace Grupa_H
         }
         private void btnDohvat_Click(object sender, EventArgs e)
         {
-            // Row number is zero-based; text that is not a number throws FormatException.
-            int index = Convert.ToInt32(txtIndeksRetka.Text);
-            txtVrijeme.Text = podaci[index, 2].ToString() + ":" + podaci[index, 3].ToString() + ":" + podaci[index, 4].ToString();
-            txtBrzina.Text = podaci[index, 1].ToString() + " km/h";
-            txtVoziloID.Text = Convert.ToString(podaci[index, 0]);
+            try
+            {
+                // Row number is zero-based; text that is not a number, or a row outside the array,
+                // is reported.
+                int index = Convert.ToInt32(txtIndeksRetka.Text);
+                txtVrijeme.Text = podaci[index, 2].ToString() + ":" + podaci[index, 3].ToString() + ":" + podaci[index, 4].ToString();
+                txtBrzina.Text = podaci[index, 1].ToString() + " km/h";
+                txtVoziloID.Text = Convert.ToString(podaci[index, 0]);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Greška: " + ex.Message);
+            }
         }
         private void btnDohvatiBrzineIznad_Click(object sender, EventArgs e)
         {
-            int ogranicenje = Convert.ToInt32(txtOgranicenje.Text);
-            // Starts below any possible speed so the first row always replaces it.
-            int maxBrzina = int.MinValue;
-            string ispis = "VoziloID\tVrijeme\tBrzina[km/h]\n";
-            // Scans all 10991 rows, including unfilled zero rows, so they also count toward the
-            // maximum.
-            for (int i = 0; i < podaci.GetLength(0); i++)
+            try
             {
-                if (iznadOgranicenja(podaci[i, 1], ogranicenje))
+                int ogranicenje = Convert.ToInt32(txtOgranicenje.Text);
+                // Starts below any possible speed so the first row always replaces it.
+                int maxBrzina = int.MinValue;
+                string ispis = "VoziloID\tVrijeme\tBrzina[km/h]\n";
+                // Scans all 10991 rows, including unfilled zero rows, so they also count toward the
+                // maximum.
+                for (int i = 0; i < podaci.GetLength(0); i++)
                 {
-                    ispis += podaci[i, 0].ToString() + "\t" + podaci[i, 2].ToString() + ":" + podaci[i, 3].ToString() + ":" + podaci[i, 4].ToString() + "\t" + podaci[i, 1] + "\n";
+                    if (iznadOgranicenja(podaci[i, 1], ogranicenje))
+                    {
+                        ispis += podaci[i, 0].ToString() + "\t" + podaci[i, 2].ToString() + ":" + podaci[i, 3].ToString() + ":" + podaci[i, 4].ToString() + "\t" + podaci[i, 1] + "\n";
+                    }
+                    if (podaci[i, 1] > maxBrzina)
+                    {
+                        maxBrzina = podaci[i, 1];
+                    }
                 }
-                if (podaci[i, 1] > maxBrzina)
-                {
-                    maxBrzina = podaci[i, 1];
-                }
+                richTextIznadOgranicenja.Text = ispis;
+                txtMaxBrzina.Text = Convert.ToString(maxBrzina.ToString() + " km/h");
             }
-            richTextIznadOgranicenja.Text = ispis;
-            txtMaxBrzina.Text = Convert.ToString(maxBrzina.ToString() + " km/h");
+            catch (Exception ex)
+            {
+                MessageBox.Show("Greška: " + ex.Message);
+            }
         }
     }
 }
