@@ -17,10 +17,11 @@ namespace Grupa_D
         }
         private void ucitajToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            StreamReader sr = null;
             try
             {
                 //učitavanje iz datoteke u polje:
-                StreamReader sr = new StreamReader("podaciD.txt");
+                sr = new StreamReader("podaciD.txt");
 
                 int iterator = 0;
                 while (!sr.EndOfStream)
@@ -38,6 +39,10 @@ namespace Grupa_D
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message);
+            }
+            finally
+            {
+                sr?.Close();
             }
         }
         private void izracunBrojaStanjaToolStripMenuItem_Click(object sender, EventArgs e)
@@ -81,29 +86,43 @@ namespace Grupa_D
         }
         private void brzineIznadOgranicenjaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int brojac_brzina = 0;
-            int granica = Convert.ToInt32(txtBrzinaOgranicenja.Text);
-            for (int i = 0; i < podaci.Length; i++)
+            try
             {
-                // The comparison is strict, so a reading equal to the limit is not counted.
-                if(podaci[i] > granica)
+                int brojac_brzina = 0;
+                int granica = Convert.ToInt32(txtBrzinaOgranicenja.Text);
+                for (int i = 0; i < podaci.Length; i++)
                 {
-                    brojac_brzina++;
+                    // The comparison is strict, so a reading equal to the limit is not counted.
+                    if(podaci[i] > granica)
+                    {
+                        brojac_brzina++;
+                    }
                 }
+                txtBrojBrzina.Text = Convert.ToString(brojac_brzina);
             }
-            txtBrojBrzina.Text = Convert.ToString(brojac_brzina);
+            catch (Exception ex)
+            {
+                MessageBox.Show("Greška: " + ex.Message);
+            }
         }
         private void dohvatPodatakaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string ispis = "";
-            int donja_granica = Convert.ToInt32(txtPocetniIndeks.Text);
-            int gornja_granica =Convert.ToInt32(txtZavrsniIndeks.Text);
-            // Both bounds are inclusive: 2 and 4 list three readings.
-            for(int i = donja_granica; i <= gornja_granica; i++)
+            try
             {
-                ispis = ispis + podaci[i].ToString() + "\n";
+                string ispis = "";
+                int donja_granica = Convert.ToInt32(txtPocetniIndeks.Text);
+                int gornja_granica =Convert.ToInt32(txtZavrsniIndeks.Text);
+                // Both bounds are inclusive: 2 and 4 list three readings.
+                for(int i = donja_granica; i <= gornja_granica; i++)
+                {
+                    ispis = ispis + podaci[i].ToString() + "\n";
+                }
+                richTextBrzine.Text = ispis;
             }
-            richTextBrzine.Text = ispis;
+            catch (Exception ex)
+            {
+                MessageBox.Show("Greška: " + ex.Message);
+            }
         }
     }
 }
