@@ -15,9 +15,10 @@ namespace Grupa_C
 
         private void btnUcitaj_Click(object sender, EventArgs e)
         {
+            StreamReader sr = null;
             try
             {
-                StreamReader sr = new StreamReader(@"podaciC.txt");
+                sr = new StreamReader(@"podaciC.txt");
                 int brojac = 0;
                 while(sr.EndOfStream == false)
                 {
@@ -34,6 +35,10 @@ namespace Grupa_C
             catch(Exception odg)
             {
                 MessageBox.Show("Greška: " + odg.Message);
+            }
+            finally
+            {
+                sr?.Close();
             }
         }
 

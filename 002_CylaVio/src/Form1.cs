@@ -44,9 +44,10 @@ namespace CylaVio
 
         private void btnUcitaj_Click(object sender, EventArgs e)
         {
+            StreamReader citac = null;
             try
             {
-                StreamReader citac = new StreamReader("podaciF.txt");
+                citac = new StreamReader("podaciF.txt");
 
                 int red = 0;
 
@@ -64,6 +65,10 @@ namespace CylaVio
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message);
+            }
+            finally
+            {
+                citac?.Close();
             }
         }
 
