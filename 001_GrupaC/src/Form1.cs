@@ -32,9 +32,9 @@ namespace Grupa_C
                 sr.Close();
                 MessageBox.Show("Podaci su učitani!");
             }
-            catch(Exception odg)
+            catch(Exception ex)
             {
-                MessageBox.Show("Greška: " + odg.Message);
+                MessageBox.Show("Greška: " + ex.Message);
             }
             finally
             {
@@ -68,7 +68,7 @@ namespace Grupa_C
                 granica1 = 14.6;
                 granica2 = 100;
             }
-            int zbroj = 0;
+            int brojPodataka = 0;
             double suma = 0;
             double prosjek, devijacija;
             for(int i = 0; i < podaci.GetLength(0); i++)
@@ -77,12 +77,12 @@ namespace Grupa_C
                 // 2; unfilled rows stay 0 and never match.
                 if(podaci [i,0] > granica1 && podaci[i,0] <= granica2)
                 {
-                    zbroj++;
+                    brojPodataka++;
                     suma = suma + podaci[i, 0];
                 }
             }
             // With no matching readings this is 0/0, which gives NaN.
-            prosjek = suma / zbroj;
+            prosjek = suma / brojPodataka;
             suma = 0;
             for (int i = 0; i < podaci.GetLength(0); i++)
             {
@@ -94,8 +94,8 @@ namespace Grupa_C
 
             // Divides by the count, not count minus one: readings 4 and 6 give mean 5, squared sum
             // 2, deviation 1.
-            devijacija = Math.Sqrt(suma / zbroj);
-            txtBrojPodataka.Text = Convert.ToString(zbroj);
+            devijacija = Math.Sqrt(suma / brojPodataka);
+            txtBrojPodataka.Text = Convert.ToString(brojPodataka);
             txtProsjek.Text = Convert.ToString(prosjek);
             txtDevijacija.Text = Convert.ToString(devijacija);
         }
