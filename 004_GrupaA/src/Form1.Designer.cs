@@ -44,7 +44,7 @@ namespace Grupa_A
             this.txtProsjek = new System.Windows.Forms.TextBox();
             this.labProsjek = new System.Windows.Forms.Label();
             this.txtKrajnji = new System.Windows.Forms.TextBox();
-            this.labrajnji = new System.Windows.Forms.Label();
+            this.labKrajnji = new System.Windows.Forms.Label();
             this.txtPocetni = new System.Windows.Forms.TextBox();
             this.labPocetni = new System.Windows.Forms.Label();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
@@ -143,7 +143,7 @@ namespace Grupa_A
             this.groupBoxObrada.Controls.Add(this.txtProsjek);
             this.groupBoxObrada.Controls.Add(this.labProsjek);
             this.groupBoxObrada.Controls.Add(this.txtKrajnji);
-            this.groupBoxObrada.Controls.Add(this.labrajnji);
+            this.groupBoxObrada.Controls.Add(this.labKrajnji);
             this.groupBoxObrada.Controls.Add(this.txtPocetni);
             this.groupBoxObrada.Controls.Add(this.labPocetni);
             this.groupBoxObrada.Location = new System.Drawing.Point(18, 168);
@@ -202,14 +202,14 @@ namespace Grupa_A
             this.txtKrajnji.Size = new System.Drawing.Size(100, 20);
             this.txtKrajnji.TabIndex = 6;
             // 
-            // labrajnji
+            // labKrajnji
             // 
-            this.labrajnji.AutoSize = true;
-            this.labrajnji.Location = new System.Drawing.Point(112, 16);
-            this.labrajnji.Name = "labrajnji";
-            this.labrajnji.Size = new System.Drawing.Size(52, 13);
-            this.labrajnji.TabIndex = 5;
-            this.labrajnji.Text = "Krajnji sat";
+            this.labKrajnji.AutoSize = true;
+            this.labKrajnji.Location = new System.Drawing.Point(112, 16);
+            this.labKrajnji.Name = "labKrajnji";
+            this.labKrajnji.Size = new System.Drawing.Size(52, 13);
+            this.labKrajnji.TabIndex = 5;
+            this.labKrajnji.Text = "Krajnji sat";
             // 
             // txtPocetni
             // 
@@ -267,7 +267,7 @@ namespace Grupa_A
         private System.Windows.Forms.TextBox txtProsjek;
         private System.Windows.Forms.Label labProsjek;
         private System.Windows.Forms.TextBox txtKrajnji;
-        private System.Windows.Forms.Label labrajnji;
+        private System.Windows.Forms.Label labKrajnji;
         private System.Windows.Forms.TextBox txtPocetni;
         private System.Windows.Forms.Label labPocetni;
         private System.Windows.Forms.Timer timer1;

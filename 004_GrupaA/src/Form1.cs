@@ -79,28 +79,28 @@ namespace Grupa_A
 
             indeksRetkaZaPrikaz++;
         }
-        private double[] izracunajProsjek(int p, int k)
+        private double[] izracunajProsjek(int pocetniSat, int krajnjiSat)
         {
-            int tempSuma = 0;
-            int brojCount = 0;
+            int suma = 0;
+            int brojPodataka = 0;
             
             for (int i = 0; i < brojRedaka; i++)
             {
                 // Half-open range: start hour included, end hour excluded, so 7 and 9 take hours 7
                 // and 8.
-                if (podaci[i, 1] >= p && podaci[i, 1] < k)
+                if (podaci[i, 1] >= pocetniSat && podaci[i, 1] < krajnjiSat)
                 {
-                    tempSuma = tempSuma + podaci[i, 0]; //brzina
-                    brojCount++;
+                    suma = suma + podaci[i, 0]; //brzina
+                    brojPodataka++;
                 }
             }
             // Converting to double avoids integer division; with no matching rows this gives NaN,
             // not an exception.
-            var prosjek = tempSuma / Convert.ToDouble(brojCount);
+            var prosjek = suma / Convert.ToDouble(brojPodataka);
 
             double[] rezultat = new double[2];
             rezultat[0] = prosjek;
-            rezultat[1] = brojCount;
+            rezultat[1] = brojPodataka;
 
             return rezultat;
         }
@@ -112,10 +112,10 @@ namespace Grupa_A
                 var pocetniSat = Convert.ToInt32(txtPocetni.Text);
                 var krajnjiSat = Convert.ToInt32(txtKrajnji.Text);
 
-                var prosjekCount = izracunajProsjek(pocetniSat, krajnjiSat);
+                var prosjekIBroj = izracunajProsjek(pocetniSat, krajnjiSat);
 
-                txtProsjek.Text = Convert.ToString(prosjekCount[0]);
-                txtBrojPodataka.Text = Convert.ToString(prosjekCount[1]);
+                txtProsjek.Text = Convert.ToString(prosjekIBroj[0]);
+                txtBrojPodataka.Text = Convert.ToString(prosjekIBroj[1]);
             }
             catch (Exception ex)
             {
