@@ -38,7 +38,7 @@ namespace Grupa_H
             this.btnDohvat = new System.Windows.Forms.Button();
             this.txtIndeksRetka = new System.Windows.Forms.TextBox();
             this.labIndeks = new System.Windows.Forms.Label();
-            this.groupBoxIznadgranicenja = new System.Windows.Forms.GroupBox();
+            this.groupBoxIznadOgranicenja = new System.Windows.Forms.GroupBox();
             this.richTextIznadOgranicenja = new System.Windows.Forms.RichTextBox();
             this.txtMaxBrzina = new System.Windows.Forms.TextBox();
             this.labMaxBrzina = new System.Windows.Forms.Label();
@@ -46,7 +46,7 @@ namespace Grupa_H
             this.labOgranicenje = new System.Windows.Forms.Label();
             this.btnDohvatiBrzineIznad = new System.Windows.Forms.Button();
             this.groupBoxDohvat.SuspendLayout();
-            this.groupBoxIznadgranicenja.SuspendLayout();
+            this.groupBoxIznadOgranicenja.SuspendLayout();
             this.SuspendLayout();
             // 
             // groupBoxDohvat
@@ -150,20 +150,20 @@ namespace Grupa_H
             this.labIndeks.TabIndex = 0;
             this.labIndeks.Text = "Indeks";
             // 
-            // groupBoxIznadgranicenja
+            // groupBoxIznadOgranicenja
             // 
-            this.groupBoxIznadgranicenja.Controls.Add(this.richTextIznadOgranicenja);
-            this.groupBoxIznadgranicenja.Controls.Add(this.txtMaxBrzina);
-            this.groupBoxIznadgranicenja.Controls.Add(this.labMaxBrzina);
-            this.groupBoxIznadgranicenja.Controls.Add(this.txtOgranicenje);
-            this.groupBoxIznadgranicenja.Controls.Add(this.labOgranicenje);
-            this.groupBoxIznadgranicenja.Controls.Add(this.btnDohvatiBrzineIznad);
-            this.groupBoxIznadgranicenja.Location = new System.Drawing.Point(12, 142);
-            this.groupBoxIznadgranicenja.Name = "groupBoxIznadgranicenja";
-            this.groupBoxIznadgranicenja.Size = new System.Drawing.Size(293, 296);
-            this.groupBoxIznadgranicenja.TabIndex = 1;
-            this.groupBoxIznadgranicenja.TabStop = false;
-            this.groupBoxIznadgranicenja.Text = "Iznad ograničenja";
+            this.groupBoxIznadOgranicenja.Controls.Add(this.richTextIznadOgranicenja);
+            this.groupBoxIznadOgranicenja.Controls.Add(this.txtMaxBrzina);
+            this.groupBoxIznadOgranicenja.Controls.Add(this.labMaxBrzina);
+            this.groupBoxIznadOgranicenja.Controls.Add(this.txtOgranicenje);
+            this.groupBoxIznadOgranicenja.Controls.Add(this.labOgranicenje);
+            this.groupBoxIznadOgranicenja.Controls.Add(this.btnDohvatiBrzineIznad);
+            this.groupBoxIznadOgranicenja.Location = new System.Drawing.Point(12, 142);
+            this.groupBoxIznadOgranicenja.Name = "groupBoxIznadOgranicenja";
+            this.groupBoxIznadOgranicenja.Size = new System.Drawing.Size(293, 296);
+            this.groupBoxIznadOgranicenja.TabIndex = 1;
+            this.groupBoxIznadOgranicenja.TabStop = false;
+            this.groupBoxIznadOgranicenja.Text = "Iznad ograničenja";
             // 
             // richTextIznadOgranicenja
             // 
@@ -220,14 +220,14 @@ namespace Grupa_H
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(317, 450);
-            this.Controls.Add(this.groupBoxIznadgranicenja);
+            this.Controls.Add(this.groupBoxIznadOgranicenja);
             this.Controls.Add(this.groupBoxDohvat);
             this.Name = "Form1";
             this.Text = "Grupa H - brzine";
             this.groupBoxDohvat.ResumeLayout(false);
             this.groupBoxDohvat.PerformLayout();
-            this.groupBoxIznadgranicenja.ResumeLayout(false);
-            this.groupBoxIznadgranicenja.PerformLayout();
+            this.groupBoxIznadOgranicenja.ResumeLayout(false);
+            this.groupBoxIznadOgranicenja.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -244,7 +244,7 @@ namespace Grupa_H
         private System.Windows.Forms.Button btnDohvat;
         private System.Windows.Forms.TextBox txtIndeksRetka;
         private System.Windows.Forms.Label labIndeks;
-        private System.Windows.Forms.GroupBox groupBoxIznadgranicenja;
+        private System.Windows.Forms.GroupBox groupBoxIznadOgranicenja;
         private System.Windows.Forms.RichTextBox richTextIznadOgranicenja;
         private System.Windows.Forms.TextBox txtMaxBrzina;
         private System.Windows.Forms.Label labMaxBrzina;

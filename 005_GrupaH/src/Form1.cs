@@ -90,7 +90,7 @@ namespace Grupa_H
                     }
                 }
                 richTextIznadOgranicenja.Text = ispis;
-                txtMaxBrzina.Text = Convert.ToString(maxBrzina.ToString() + " km/h");
+                txtMaxBrzina.Text = maxBrzina.ToString() + " km/h";
             }
             catch (Exception ex)
             {
