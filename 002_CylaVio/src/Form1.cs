@@ -74,7 +74,7 @@ namespace CylaVio
 
         private void slika_Paint(object sender, PaintEventArgs e)
         {
-            int[] koordinate = new int[2];
+            int[] koordinate;
 
             int promjerTocke = 3;
 
